@@ -278,14 +278,12 @@ namespace KendiDenemelerim
         }
 
         /// <summary>
-        /// The handler for the first outer button is named Kirmizi_MouseEnter, not
-        /// Kirmizi1_MouseEnter, yet it is the one wired to Kirmizi1. Renaming it means changing the
-        /// subscription in InitializeComponent as well. Like every MouseEnter handler here, it only
+        /// Lights Kirmizi1 red. Like every MouseEnter handler here, it only
         /// sets a colour. There is no MouseLeave handler, so a lit button keeps its colour after
         /// the pointer leaves; only Siyah_Click turns it dark again. Entering a lit button a second
         /// time sets the same colour again and has no further effect.
         /// </summary>
-        private void Kirmizi_MouseEnter(object sender, EventArgs e)
+        private void Kirmizi1_MouseEnter(object sender, EventArgs e)
         {
             Kirmizi1.BackColor = Color.Red;
         }
@@ -1213,7 +1211,7 @@ namespace KendiDenemelerim
             this.Kirmizi1.Size = new System.Drawing.Size(30, 30);
             this.Kirmizi1.TabIndex = 0;
             this.Kirmizi1.UseVisualStyleBackColor = true;
-            this.Kirmizi1.MouseEnter += new System.EventHandler(Kirmizi_MouseEnter);
+            this.Kirmizi1.MouseEnter += new System.EventHandler(Kirmizi1_MouseEnter);
             this.Kirmizi2.Location = new System.Drawing.Point(72, 25);
             this.Kirmizi2.Name = "Kirmizi2";
             this.Kirmizi2.Size = new System.Drawing.Size(30, 30);
